@@ -16,6 +16,34 @@ namespace DllSetupViewMan
     {
         int _Style;
 
+        /// <summary>
+        /// The Style values the Setup window uses; each is a case of Set_Language.
+        /// </summary>
+        public class ControlStyle
+        {
+            public const int Date = 1;
+            public const int TimeFormat = 2;
+            public const int Language = 3;
+            public const int EventSingleMode = 11;
+            public const int Loop = 14;
+            public const int Lock = 15;
+            public const int MonitorIndex = 17;
+            public const int MaxTileScreen = 18;
+            public const int InstantDiscardDuration = 21;
+            public const int BufferingTime = 24;
+            public const int MiniMapLocation = 26;
+            public const int Folder = 28;
+            public const int NewEventDiscardTime = 29;
+        }
+
+        /// <summary>
+        /// Direction values: DropDown opens the list below the control.
+        /// </summary>
+        public class DirectionStyle
+        {
+            public const int DropDown = 0;
+        }
+
         public CustomComboBoxEx()
         {
             // Style 0 matches no case in Set_Language, so a new control starts with an empty list

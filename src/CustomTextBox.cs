@@ -14,6 +14,14 @@ namespace DllSetupViewMan
 {
     public class CustomTextBox : System.Windows.Forms.Panel
     {
+        /// <summary>
+        /// Style values: Black is the single-line style.
+        /// </summary>
+        public class ControlStyle
+        {
+            public const int Black = 0;
+        }
+
         private static Image[] _BackgroundImageSet;
         private static Color[] _ForeColorSet;
 
@@ -589,6 +597,44 @@ namespace DllSetupViewMan
             }
         }
     }
+    /// <summary>
+    /// The inner box of CustomTextBox: its background colour is drawn with the alpha BackAlpha.
+    /// </summary>
+    public class AlphaBlendTextBox : TextBox
+    {
+        private int _BackAlpha = 255;
+
+        public AlphaBlendTextBox()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
+        public int BackAlpha
+        {
+            get
+            {
+                return _BackAlpha;
+            }
+            set
+            {
+                _BackAlpha = value;
+                BackColor = BackColor;
+            }
+        }
+
+        public override Color BackColor
+        {
+            get
+            {
+                return base.BackColor;
+            }
+            set
+            {
+                base.BackColor = Color.FromArgb(_BackAlpha, value);
+            }
+        }
+    }
+
     public class CustomControlLib
     {
         public static void DrawImage(Graphics g, Image source, int destX, int destY, int destWidth, int destHeight, int srcX, int srcY, int srcWidth, int srcHeight)

@@ -53,6 +53,12 @@ namespace DllSetupViewMan
             IsNormal = true;
         }
 
+        public string Title_Text
+        {
+            get { return label1.Text; }
+            set { label1.Text = value; }
+        }
+
         #region Widget Event
         
         private void Custom_Close_Click(object sender, System.EventArgs e)

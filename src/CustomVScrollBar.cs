@@ -5,6 +5,18 @@ using System.Windows.Forms;
 
 namespace DllSetupViewMan
 {
+    /// <summary>
+    /// The frames of a skin image strip, left to right.
+    /// </summary>
+    public enum DrawStates
+    {
+        Normal,
+        Hot,
+        Pushed,
+        Disabled,
+        MaxCount,
+    }
+
     [Designer(typeof(ScrollBarControlDesigner))]
     public class CustomVScrollBar : UserControl
     {

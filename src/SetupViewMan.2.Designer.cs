@@ -7,8 +7,6 @@ using System.Threading;
 
 using CommonCustomControlLib;
 using CommonLib;
-using CommonLib.Config;
-using CommonMessageBoxForms;
 
 namespace DllSetupViewMan
 {
@@ -935,7 +933,7 @@ namespace DllSetupViewMan
             this.txt_RecordPath.ReadOnly = true;
             this.txt_RecordPath.ShortcutsEnabled = true;
             this.txt_RecordPath.Size = new System.Drawing.Size(350, 22);
-            this.txt_RecordPath.Style = CommonCustomControlLib.CustomTextBox.ControlStyle.Black;
+            this.txt_RecordPath.Style = CustomTextBox.ControlStyle.Black;
             this.txt_RecordPath.TabIndex = 119;
             this.txt_RecordPath.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txt_RecordPath.UpperCaseOnly = false;
@@ -1007,7 +1005,7 @@ namespace DllSetupViewMan
             this.txt_CapturePath.ReadOnly = true;
             this.txt_CapturePath.ShortcutsEnabled = false;
             this.txt_CapturePath.Size = new System.Drawing.Size(350, 22);
-            this.txt_CapturePath.Style = CommonCustomControlLib.CustomTextBox.ControlStyle.Black;
+            this.txt_CapturePath.Style = CustomTextBox.ControlStyle.Black;
             this.txt_CapturePath.TabIndex = 118;
             this.txt_CapturePath.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txt_CapturePath.UpperCaseOnly = false;
@@ -1281,7 +1279,7 @@ namespace DllSetupViewMan
             this.txt_RecordMinSpace.ReadOnly = false;
             this.txt_RecordMinSpace.ShortcutsEnabled = true;
             this.txt_RecordMinSpace.Size = new System.Drawing.Size(124, 22);
-            this.txt_RecordMinSpace.Style = CommonCustomControlLib.CustomTextBox.ControlStyle.Black;
+            this.txt_RecordMinSpace.Style = CustomTextBox.ControlStyle.Black;
             this.txt_RecordMinSpace.TabIndex = 245;
             this.txt_RecordMinSpace.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txt_RecordMinSpace.UpperCaseOnly = false;
@@ -1604,7 +1602,7 @@ namespace DllSetupViewMan
             this.txt_SoundPath.ReadOnly = true;
             this.txt_SoundPath.ShortcutsEnabled = true;
             this.txt_SoundPath.Size = new System.Drawing.Size(400, 22);
-            this.txt_SoundPath.Style = CommonCustomControlLib.CustomTextBox.ControlStyle.Black;
+            this.txt_SoundPath.Style = CustomTextBox.ControlStyle.Black;
             this.txt_SoundPath.TabIndex = 198;
             this.txt_SoundPath.TabStop = true;
             this.txt_SoundPath.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;

@@ -9,7 +9,6 @@ using CommonLib;
 using CommonLib.Channels;
 using CommonLib.Control;
 using CommonMessageForms;
-using CommonMessageForms.Error;
 
 
 namespace DllSetupViewMan
@@ -317,7 +316,7 @@ namespace DllSetupViewMan
 		/// Sends one command the same way as a configuration unit, but returns nothing, so the
 		/// caller cannot see the sequence ID.
 		/// </summary>
-		public void RequestCall(BaseCommand control, REQ_TYPE req_type, SUB_REQ_TYPE sub_req_type)
+		public void RequestCall(BaseCommand control, REQ_TYPE req_type, SUB_REQ_TYPE sub_req_type = SUB_REQ_TYPE.NONE)
 		{
 			RequestObj requestObj = new RequestObj();
 			requestObj.m_lstData.Add(control);

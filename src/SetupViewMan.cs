@@ -213,6 +213,16 @@ namespace DllSetupViewMan
 		private SystemInfo sysinfo;
 		private OpenFileDialog openFileDlg;
 
+		public SetupViewMan(DataCenter dataCenter)
+		{
+			DefaultFont = CommUtil.GetDefaultFont();
+			m_DataCenter = dataCenter;
+			InitializeComponent();
+			InitializeFont();
+			InitilizeEvent();
+			FormHeader.Paint += FormHeader_Paint;
+		}
+
 		[DllImport("DecoderLib.dll", CallingConvention = CallingConvention.Cdecl)]
 		public static extern int DEC_GetCreatableCUDACount(int nDecType, ref int nCreatedCount);
 
@@ -246,7 +256,7 @@ namespace DllSetupViewMan
 			return 0;
 		}
 
-		public override int AcceptInput(IManager.IManInput Input)
+		public override int AcceptInput(CommonLib.IManager.IManInput Input)
 		{
 			// This form takes no direct input, so every call is reported as not handled with -1.
 			return -1;
