@@ -1,5 +1,6 @@
 // Stand-in for the maker's CommonLib.Language: the texts of the user interface, read from the
-// tab-separated table Language.txt beside this assembly (ID, note, then one column per language).
+// tab-separated table Language.txt beside the program (ID, note, then one column per language).
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -17,7 +18,7 @@ namespace CommonLib
 
         private Language()
         {
-            string strPath = Path.Combine(Path.GetDirectoryName(typeof(Language).Assembly.Location), "Language.txt");
+            string strPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language.txt");
             foreach (string strLine in File.ReadAllLines(strPath, Encoding.UTF8))
             {
                 string[] arrCell = strLine.Split('\t');
