@@ -119,6 +119,8 @@ namespace DllSetupViewMan.Tests
                 View.Dispose();
             }
             File.Delete(DataPath);
+            // The language the core set from the file (or a test changed) is left as it started.
+            Language.GetInstance().nLanguageType = LANGUAGE_TYPE.ENGLISH;
         }
 
         public static void Pump(Func<bool> done)
