@@ -259,13 +259,15 @@ namespace DllSetupViewMan
 			{
 				_ObjectList.RemoveAt(index);
 				_ObjectEnableList.RemoveAt(index);
-				// Removing an item does not shift _SelectedIndex; it is reset only when the list
-				// becomes empty.
-				if (Count == 0)
+				// Removing the selected item, or the last one, clears the selection; removing one
+				// before it shifts _SelectedIndex down with its item.
+				if (Count == 0 || index == _SelectedIndex)
 				{
 					lblText.Text = "";
 					_SelectedIndex = -1;
 				}
+				else if (index < _SelectedIndex)
+					_SelectedIndex--;
 			}
 		}
 
@@ -344,6 +346,8 @@ namespace DllSetupViewMan
 		{
 			if (_StartPaint && _BackgroundImageSet != null && _DropDownAreaImageSet != null)
 			{
+				if (this._ControlImage != null)
+					this._ControlImage.Dispose();
 				this._ControlImage = new Bitmap(this.Width, this.Height);
 				Graphics g = Graphics.FromImage(this._ControlImage);
 				

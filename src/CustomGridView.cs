@@ -197,6 +197,11 @@ namespace DllSetupViewMan
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                cbobox.Dispose();
+                dropdownArrow.Dispose();
+            }
             base.Dispose(disposing);
         }
     }

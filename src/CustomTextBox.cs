@@ -307,6 +307,8 @@ namespace DllSetupViewMan
 
             if (_StartPaint && _BackgroundImageSet != null)
             {
+                if (_ControlImage != null)
+                    _ControlImage.Dispose();
                 _ControlImage = new Bitmap(Width, Height);
                 Graphics g = Graphics.FromImage(_ControlImage);
 
@@ -409,13 +411,13 @@ namespace DllSetupViewMan
                     if (caretPosition == 0)
                         caretPosition = 1;
                     // MaxLength counts bytes from Encoding.Default, not characters; the excess is
-                    // halved on the view that each cut character takes two bytes. Example:
-                    // MaxLength 10 and 14 bytes gives exceedLen 2, so two characters ending at the
-                    // caret are removed.
-                    int exceedLen = (bytes.Length - MaxLength) / 2;
-                    // When caretPosition is smaller than exceedLen the start index is negative and
-                    // Remove throws ArgumentException, which the catch below logs; in that case
-                    // the text is left untrimmed and TextChanged is not raised to listeners.
+                    // halved, rounded up, on the view that each cut character takes two bytes.
+                    // Example: MaxLength 10 and 14 bytes gives exceedLen 2, so two characters
+                    // ending at the caret are removed.
+                    int exceedLen = (bytes.Length - MaxLength + 1) / 2;
+                    // A caret nearer the start than exceedLen cuts the first exceedLen characters.
+                    if (caretPosition < exceedLen)
+                        caretPosition = exceedLen;
                     string newStr = this.Text.Remove(caretPosition - exceedLen, exceedLen);
                     this.Text = newStr;
                     txtBox.SelectionStart = caretPosition - exceedLen;

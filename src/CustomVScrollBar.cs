@@ -86,7 +86,7 @@ namespace DllSetupViewMan
         }
         #region 属性
         [Category("Behavior")]
-	    [DefaultValue(false)]
+	    [DefaultValue(true)]
 	    [Description("ScrollVisible")]
         [Browsable(true)]
         [EditorBrowsable()]
@@ -156,6 +156,8 @@ namespace DllSetupViewMan
     		    if (_Minimum != v)
     		    {
                     _Minimum = v;
+                    if (_Value < v)
+                        _Value = v;
 				    this.Invalidate();
     		    }
             }
@@ -177,6 +179,8 @@ namespace DllSetupViewMan
     		    if (_Maximum != v)
     		    {
 				    _Maximum = v;
+				    if (_Value > v)
+					    _Value = v;
 				    this.Invalidate();
     		    }
             }
@@ -346,10 +350,10 @@ namespace DllSetupViewMan
     				
 			    //Bottom
 			    CustomControlLib.DrawImage(g, _ThumbBottomImage,
-				    0, nTop, nimgThumbBotWidth, _ThumbTopImage.Height,
-				    nThumbBotSrc, 0, nimgThumbBotWidth, _ThumbTopImage.Height);
+				    0, nTop, nimgThumbBotWidth, _ThumbBottomImage.Height,
+				    nThumbBotSrc, 0, nimgThumbBotWidth, _ThumbBottomImage.Height);
     				
-			    nTop += _ThumbTopImage.Height;
+			    nTop += _ThumbBottomImage.Height;
             }
 	    }
 	
@@ -432,10 +436,10 @@ namespace DllSetupViewMan
 		    {
 			    int nThumbHeight = GetThumbHeight();
 			    // Converts pixel drag into value units from the start of the drag, so error does
-			    // not build up over moves. Dividing by zero when the thumb fills the height yields
-			    // Infinity before the cast.
-			    int nMoveValue = (int)((float)System.Math.Abs(e.Y - _DownY) * (float)(_Maximum - _Minimum) /
-				    (this.Height - nThumbHeight) + 0.5f);
+			    // not build up over moves. A thumb that fills the height leaves no track, so Value
+			    // stays.
+			    int nMoveValue = (this.Height > nThumbHeight) ? (int)((float)System.Math.Abs(e.Y - _DownY) * (float)(_Maximum - _Minimum) /
+				    (this.Height - nThumbHeight) + 0.5f) : 0;
 			    Value = _DownValue + ((e.Y > _DownY) ? nMoveValue : -nMoveValue);
 			    // Painted position follows the cursor pixel for pixel, clamped to the track, while
 			    // Value changes in steps.

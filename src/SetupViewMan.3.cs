@@ -17,14 +17,15 @@ namespace DllSetupViewMan
             // tree. The explicit calls below then reach those same objects a second time.
             base.Dispose(disposing);
             // A null m_DataCenter means the teardown below has already run (it is cleared at line
-            // 21) or never applied, so a second Dispose call returns here. This check does not
-            // look at the disposing flag, so the teardown runs under either value.
-            if (m_DataCenter == null) return;
+            // 30) or never applied, so a second Dispose call returns here. The finalizer's call
+            // (disposing false) returns here too: the teardown touches the controls, which
+            // belong to the UI thread.
+            if (!disposing || m_DataCenter == null) return;
             // The message thread is stopped before m_DataCenter is dropped. That way the thread is
             // ended while the reference is still set, and the null that marks teardown as done is
             // written only afterwards.
             this.StopMsgThread();
-            // Clearing this reference is what arms the guard at line 19 against running the
+            // Clearing this reference is what arms the guard at line 23 against running the
             // teardown again.
             m_DataCenter = null;
 

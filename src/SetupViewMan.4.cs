@@ -239,27 +239,31 @@ namespace DllSetupViewMan
             if (lstSender.Name == btn_SequenceSetup1.Name)
             {
                 // The dialog gets the monitor number (0..3) and the tile side from the matching
-                // combo. The form field is cleared after the modal dialog closes.
+                // combo. The form is disposed and its field cleared after the modal dialog closes.
                 m_SequenceSetup = new SequenceSetupForm(this, 0, cbo_MaxTile1.SelectedIndex);
                 m_SequenceSetup.ShowDialog(this);
+                m_SequenceSetup.Dispose();
                 m_SequenceSetup = null;
             }
             else if (lstSender.Name == btn_SequenceSetup2.Name)
             {
                 m_SequenceSetup = new SequenceSetupForm(this, 1, cbo_MaxTile2.SelectedIndex);
                 m_SequenceSetup.ShowDialog(this);
+                m_SequenceSetup.Dispose();
                 m_SequenceSetup = null;
             }
             else if (lstSender.Name == btn_SequenceSetup3.Name)
             {
                 m_SequenceSetup = new SequenceSetupForm(this, 2, cbo_MaxTile3.SelectedIndex);
                 m_SequenceSetup.ShowDialog(this);
+                m_SequenceSetup.Dispose();
                 m_SequenceSetup = null;
             }
             else if (lstSender.Name == btn_SequenceSetup4.Name)
             {
                 m_SequenceSetup = new SequenceSetupForm(this, 3, cbo_MaxTile4.SelectedIndex);
                 m_SequenceSetup.ShowDialog(this);
+                m_SequenceSetup.Dispose();
                 m_SequenceSetup = null;
             }
         }
@@ -506,6 +510,7 @@ namespace DllSetupViewMan
 
                                     SetIniValueForm setinivalueform = new SetIniValueForm();
                                     setinivalueform.ShowDialog(this);
+                                    setinivalueform.Dispose();
                                     
                                 }
                                 else
@@ -527,6 +532,7 @@ namespace DllSetupViewMan
                                    "IDS_CMS_BACKUP_FILE_PATH_WRONG");
                 }
             }
+            fbd.Dispose();
         }
         #endregion
 

@@ -229,8 +229,9 @@ namespace DllSetupViewMan
 		private void FormHeader_Paint(object sender, PaintEventArgs e)
 		{
 			// The header caption is drawn in white at a fixed pixel size, so it does not scale
-			// with the system DPI setting, and a new Font is created on every paint.
-			e.Graphics.DrawString("Setup", new Font(DefaultFont, 12f, FontStyle.Bold, GraphicsUnit.Pixel), Brushes.White, new PointF(16f, 10f));
+			// with the system DPI setting; the Font made for each paint is disposed after it.
+			using (Font font = new Font(DefaultFont, 12f, FontStyle.Bold, GraphicsUnit.Pixel))
+				e.Graphics.DrawString("Setup", font, Brushes.White, new PointF(16f, 10f));
 		}
 
 		public override int StartService()
@@ -407,6 +408,7 @@ namespace DllSetupViewMan
 			OneBtnForm Obj = new OneBtnForm(langCls.GetText(title), imgType, Screen.FromControl(this), this);
 			Obj.MessageText = langCls.GetText(text);
 			Obj.ShowDialog(this);
+			Obj.Dispose();
 			Obj = null;
 		}
 

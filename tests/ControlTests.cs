@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 using CommonLib;
@@ -41,7 +42,7 @@ namespace DllSetupViewMan.Tests
         }
 
         [Fact]
-        public void Combo_list_ignores_out_of_range_positions_and_keeps_the_selection_on_removal()
+        public void Combo_list_ignores_out_of_range_positions_and_follows_the_selection_on_removal()
         {
             CustomComboBox combo = new CustomComboBox();
             int changes = 0;
@@ -59,9 +60,8 @@ namespace DllSetupViewMan.Tests
             Assert.Equal(1, changes);
 
             combo.RemoveAt(0);
-            Assert.Equal(2, combo.SelectedIndex);
-            combo.RemoveAt(0);
-            combo.RemoveAt(0);
+            Assert.Equal("c", combo.GetSelectedObject());
+            combo.RemoveAt(1);
             Assert.Equal(-1, combo.SelectedIndex);
             Assert.Equal("", combo.lblText.Text);
         }
@@ -133,6 +133,18 @@ namespace DllSetupViewMan.Tests
             inner.SelectionStart = 4;
             inner.SelectedText = "56";
             Assert.Equal("12345", box.Text);
+            // One byte over still cuts a character.
+            box.Text = "1234";
+            inner.SelectionStart = 4;
+            inner.SelectedText = "5";
+            Assert.Equal("1234", box.Text);
+            // A caret before the excess cuts from the start, and the limit stays in force.
+            int changes = 0;
+            box.TextChanged += (sender, e) => changes++;
+            box.Text = "abcdefgh";
+            Assert.Equal("cdefgh", box.Text);
+            box.Text = "1";
+            Assert.Equal(2, changes);
         }
 
         [Fact]
@@ -143,9 +155,13 @@ namespace DllSetupViewMan.Tests
             bar.Maximum = 100;
             bar.Minimum = 150;
             Assert.Equal(100, bar.Minimum);
+            Assert.Equal(100, bar.Value);
             bar.Minimum = 0;
             bar.Value = 120;
             Assert.Equal(100, bar.Value);
+            bar.Maximum = 90;
+            Assert.Equal(90, bar.Value);
+            bar.Maximum = 100;
             bar.Value = -5;
             Assert.Equal(0, bar.Value);
             bar.ThumbSizeRate = 1.5f;
@@ -157,6 +173,18 @@ namespace DllSetupViewMan.Tests
             bar.Value = 50;
             Assert.Equal(40, (int)Setup.Invoke(bar, "GetThumbHeight"));
             Assert.Equal(80, (int)Setup.Invoke(bar, "GetThumbTop"));
+
+            // A thumb as tall as the bar leaves no track: dragging it keeps Value.
+            bar.ThumbSizeRate = 1f;
+            Action<string, int> set = (name, value) => typeof(CustomVScrollBar).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(bar, value);
+            set("_ThumbState", (int)DrawStates.Pushed);
+            set("_DownValue", 50);
+            Setup.Invoke(bar, "CustomScrollBar_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 0, 10, 0));
+            Assert.Equal(50, bar.Value);
+
+            // Hidden in the designer is written out, as it is not the default.
+            bar.ScrollVisible = false;
+            Assert.True(System.ComponentModel.TypeDescriptor.GetProperties(bar)["ScrollVisible"].ShouldSerializeValue(bar));
 
             bar.ValueChanging += (sender, e) => e.Cancel = true;
             bar.Value = 60;

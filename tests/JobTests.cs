@@ -325,6 +325,14 @@ namespace DllSetupViewMan.Tests
                 Assert.True(s.View.IsDisposed);
                 Assert.Null(s.View.m_DataCenter);
             }
+            using (Setup s = new Setup())
+            {
+                // The finalizer's call (disposing false) leaves the controls to the UI thread.
+                s.Call("Dispose", false);
+                Assert.False(s.Get<Label>("lbl_Language").IsDisposed);
+                s.View.Dispose();
+                Assert.Null(s.View.m_DataCenter);
+            }
         }
     }
 
