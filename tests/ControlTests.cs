@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 
 using CommonLib;
@@ -176,9 +175,8 @@ namespace DllSetupViewMan.Tests
 
             // A thumb as tall as the bar leaves no track: dragging it keeps Value.
             bar.ThumbSizeRate = 1f;
-            Action<string, int> set = (name, value) => typeof(CustomVScrollBar).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(bar, value);
-            set("_ThumbState", (int)DrawStates.Pushed);
-            set("_DownValue", 50);
+            Setup.Field(bar, "_ThumbState", (int)DrawStates.Pushed);
+            Setup.Field(bar, "_DownValue", 50);
             Setup.Invoke(bar, "CustomScrollBar_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 0, 10, 0));
             Assert.Equal(50, bar.Value);
 

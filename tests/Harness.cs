@@ -136,12 +136,22 @@ namespace DllSetupViewMan.Tests
 
         public static object Field(object obj, string name)
         {
+            return FindField(obj, name).GetValue(obj);
+        }
+
+        public static void Field(object obj, string name, object value)
+        {
+            FindField(obj, name).SetValue(obj, value);
+        }
+
+        private static FieldInfo FindField(object obj, string name)
+        {
             for (Type t = obj.GetType(); t != null; t = t.BaseType)
             {
                 FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 if (f != null)
                 {
-                    return f.GetValue(obj);
+                    return f;
                 }
             }
             throw new MissingFieldException(obj.GetType().Name, name);

@@ -214,8 +214,7 @@ namespace DllSetupViewMan.Tests
 
                     foreach (string name in new[] { "a.URL", "b.lnk", "c.wav" })
                     {
-                        s.View.GetType().GetField("openFileDlg", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                            .SetValue(s.View, new OpenFileDialog { FileName = name });
+                        Setup.Field(s.View, "openFileDlg", new OpenFileDialog { FileName = name });
                         System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
                         s.Call("openFileDlg_FileOk", null, e);
                         Assert.Equal(name != "c.wav", e.Cancel);
