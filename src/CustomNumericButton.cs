@@ -111,12 +111,12 @@ namespace DllSetupViewMan
         /// <summary>
         /// UpButton adds Increment and stops at Maximum. DownButton mirrors it at Minimum.
         /// </summary>
-        private void DateSpinUpBt_Click(object sender, EventArgs e)
+        private void btn_NumericSpinUp_Click(object sender, EventArgs e)
         {          
             this.nud_RealControl.UpButton();
         }
 
-        private void DateSpinDownBt_Click(object sender, EventArgs e)
+        private void btn_NumericSpinDown_Click(object sender, EventArgs e)
         {
             this.nud_RealControl.DownButton();
         }
@@ -247,7 +247,7 @@ namespace DllSetupViewMan
             this.btn_NumericSpinUp.ToggleON = false;
             this.btn_NumericSpinUp.ToolTipText = "";
             this.btn_NumericSpinUp.UseVisualStyleBackColor = true;
-            this.btn_NumericSpinUp.Click += new System.EventHandler(this.DateSpinUpBt_Click);
+            this.btn_NumericSpinUp.Click += new System.EventHandler(this.btn_NumericSpinUp_Click);
             // 
             // btn_NumericSpinDown
             // 
@@ -272,7 +272,7 @@ namespace DllSetupViewMan
             this.btn_NumericSpinDown.ToggleON = false;
             this.btn_NumericSpinDown.ToolTipText = "";
             this.btn_NumericSpinDown.UseVisualStyleBackColor = true;
-            this.btn_NumericSpinDown.Click += new System.EventHandler(this.DateSpinDownBt_Click);
+            this.btn_NumericSpinDown.Click += new System.EventHandler(this.btn_NumericSpinDown_Click);
             // 
             // CustomNumericButton
             // 

@@ -147,7 +147,6 @@ namespace DllSetupViewMan
 		/// </summary>
 		public void SetLocation()
 		{
-			Language instance = Language.GetInstance();
 			int preTimeRight = this.lbl_SeqPlayPreTime.Location.X + this.lbl_SeqPlayPreTime.Size.Width;
 			int postTimeRight = this.lbl_SeqPlayPostTime.Location.X + this.lbl_SeqPlayPostTime.Size.Width;
 			// The pre-time and post-time boxes share one column, placed 15 px right of the wider
@@ -170,20 +169,20 @@ namespace DllSetupViewMan
 			// Each candidate is a label's right edge plus 50. The largest of the five becomes a
 			// single X for the five controls below, so they stay aligned under the longest
 			// translated label.
-			int num = this.lbl_MaximumViewer.Location.X + this.lbl_MaximumViewer.Size.Width + 50;
-			int num2 = this.lbl_InstantDiscardDuration.Location.X + this.lbl_InstantDiscardDuration.Size.Width + 50;
-			int num3 = this.lbl_NewEventDiscardTime.Location.X + this.lbl_NewEventDiscardTime.Size.Width + 50;
-			int num4 = this.lbl_MonitorLayoutInstantViewer.Location.X + this.lbl_MonitorLayoutInstantViewer.Size.Width + 50;
-			int num5 = this.lbl_RecordMinSpace.Location.X + this.lbl_RecordMinSpace.Size.Width + 50;
-			int num6 = Math.Max(num, num2);
-			num6 = Math.Max(num6, num3);
-			num6 = Math.Max(num6, num4);
-			num6 = Math.Max(num6, num5);
-			this.nud_MaximumViewer.Location = new Point(num6, this.nud_MaximumViewer.Location.Y);
-			this.cbo_InstantDiscardDuration.Location = new Point(num6, this.cbo_InstantDiscardDuration.Location.Y);
-			this.cbo_NewEventDiscardTime.Location = new Point(num6, this.cbo_NewEventDiscardTime.Location.Y);
-			this.cbo_MonitorIndexInstantViewer.Location = new Point(num6, this.cbo_MonitorIndexInstantViewer.Location.Y);
-			this.txt_RecordMinSpace.Location = new Point(num6, this.txt_RecordMinSpace.Location.Y);
+			int maxViewerX = this.lbl_MaximumViewer.Location.X + this.lbl_MaximumViewer.Size.Width + 50;
+			int instantDiscardX = this.lbl_InstantDiscardDuration.Location.X + this.lbl_InstantDiscardDuration.Size.Width + 50;
+			int newEventDiscardX = this.lbl_NewEventDiscardTime.Location.X + this.lbl_NewEventDiscardTime.Size.Width + 50;
+			int popupLocationX = this.lbl_MonitorLayoutInstantViewer.Location.X + this.lbl_MonitorLayoutInstantViewer.Size.Width + 50;
+			int minSpaceX = this.lbl_RecordMinSpace.Location.X + this.lbl_RecordMinSpace.Size.Width + 50;
+			int columnX = Math.Max(maxViewerX, instantDiscardX);
+			columnX = Math.Max(columnX, newEventDiscardX);
+			columnX = Math.Max(columnX, popupLocationX);
+			columnX = Math.Max(columnX, minSpaceX);
+			this.nud_MaximumViewer.Location = new Point(columnX, this.nud_MaximumViewer.Location.Y);
+			this.cbo_InstantDiscardDuration.Location = new Point(columnX, this.cbo_InstantDiscardDuration.Location.Y);
+			this.cbo_NewEventDiscardTime.Location = new Point(columnX, this.cbo_NewEventDiscardTime.Location.Y);
+			this.cbo_MonitorIndexInstantViewer.Location = new Point(columnX, this.cbo_MonitorIndexInstantViewer.Location.Y);
+			this.txt_RecordMinSpace.Location = new Point(columnX, this.txt_RecordMinSpace.Location.Y);
 			// The GB unit label must follow the text box after the box has moved to the shared
 			// column.
 			this.lbl_RecordMinSpaceGB.Location = new Point(this.txt_RecordMinSpace.Location.X + this.txt_RecordMinSpace.Size.Width + 10, this.lbl_RecordMinSpaceGB.Location.Y);
@@ -236,10 +235,10 @@ namespace DllSetupViewMan
 				// Passing false for SETUP_VIEW_MAN signals that this view is no longer shown.
 				base.ShowViewer(MAN_TYPE.SETUP_VIEW_MAN, false);
 			}
-			catch (Exception value)
+			catch (Exception ex)
 			{
 				Trace.WriteLine("SetupViewMan_FormClosing, FormClosingEventArgs : " + e.ToString());
-				Trace.WriteLine("SetupViewMan_FormClosing, Exception : " + value.ToString());
+				Trace.WriteLine("SetupViewMan_FormClosing, Exception : " + ex.ToString());
 			}
 		}
 

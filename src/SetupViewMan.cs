@@ -328,9 +328,9 @@ namespace DllSetupViewMan
 				Trace.WriteLine(exception.Message.ToString());
 				return 0;
 			}
-			catch (Exception exception2)
+			catch (Exception exception)
 			{
-				Trace.WriteLine(exception2.Message.ToString());
+				Trace.WriteLine(exception.Message.ToString());
 			}
 			// Every path returns 0, so the caller never learns whether a response was handled.
 			return 0;
@@ -395,9 +395,9 @@ namespace DllSetupViewMan
 				Trace.WriteLine(exception.Message.ToString());
 				return 0;
 			}
-			catch (Exception exception2)
+			catch (Exception exception)
 			{
-				Trace.WriteLine(exception2.Message.ToString());
+				Trace.WriteLine(exception.Message.ToString());
 			}
 			return 0;
 		}

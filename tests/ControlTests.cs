@@ -99,10 +99,10 @@ namespace DllSetupViewMan.Tests
             spin.Minimum = 1;
             spin.Maximum = 3;
             spin.SetValue(2);
-            Setup.Invoke(spin, "DateSpinUpBt_Click", null, EventArgs.Empty);
-            Setup.Invoke(spin, "DateSpinUpBt_Click", null, EventArgs.Empty);
+            Setup.Invoke(spin, "btn_NumericSpinUp_Click", null, EventArgs.Empty);
+            Setup.Invoke(spin, "btn_NumericSpinUp_Click", null, EventArgs.Empty);
             Assert.Equal(3m, spin.GetValue());
-            Setup.Invoke(spin, "DateSpinDownBt_Click", null, EventArgs.Empty);
+            Setup.Invoke(spin, "btn_NumericSpinDown_Click", null, EventArgs.Empty);
             Assert.Equal(2m, spin.GetValue());
             Assert.Throws<ArgumentOutOfRangeException>(() => spin.SetValue(4));
         }
