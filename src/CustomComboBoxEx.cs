@@ -99,7 +99,7 @@ namespace DllSetupViewMan
 
             switch (this._Style)
             {
-                case 1:
+                case ControlStyle.Date:
                     // Each item is today's date in that pattern, so the user sees a sample rather
                     // than the pattern. Index 0 = year-month-day, 1 = month-day-year, 2 =
                     // day-month-year.
@@ -107,14 +107,14 @@ namespace DllSetupViewMan
                     this.Add(string.Format(DateTime.Now.ToString("MM-dd-yyyy")));
                     this.Add(string.Format(DateTime.Now.ToString("dd-MM-yyyy")));
                     break;
-                case 2:
+                case ControlStyle.TimeFormat:
                     // "hh" is the 12-hour clock, so an afternoon time shows as, for example,
                     // 03:15:00, with no AM/PM marker.
                     this.Add(string.Format(DateTime.Now.ToString("hh:mm:ss")));
                     this.Add(string.Format(DateTime.Now.ToString("hh:mm")));
                     break;
 
-                case 3:
+                case ControlStyle.Language:
                     List<string> strLanguage = language.GetLanguageValues();
                     // Starts at 2, so the first two language values never appear. List index 0
                     // corresponds to language value 2.
@@ -181,7 +181,7 @@ namespace DllSetupViewMan
                     this.Add(language.GetText("IDS_CMS_4MIN"));
                     this.Add(language.GetText("IDS_CMS_5MIN"));
                     break;
-                case 11:
+                case ControlStyle.EventSingleMode:
                     // Index 0 is off and the last index is continuous. The timed values sit
                     // between them.
                     this.Add(language.GetText("IDS_CMS_OFF"));
@@ -212,11 +212,11 @@ namespace DllSetupViewMan
                     this.Add(language.GetText("IDS_CMS_9MIN"));
                     this.Add(language.GetText("IDS_CMS_10MIN"));
                     break;
-                case 14:
+                case ControlStyle.Loop:
                     this.Add(language.GetText("IDS_CMS_ON"));
                     this.Add(language.GetText("IDS_CMS_OFF"));
                     break;
-                case 15:
+                case ControlStyle.Lock:
                     this.Add(language.GetText("IDS_CMS_OFF"));
                     this.Add(language.GetText("IDS_CMS_5MIN"));
                     this.Add(language.GetText("IDS_CMS_10MIN"));
@@ -226,13 +226,13 @@ namespace DllSetupViewMan
                     this.Add(language.GetText("IDS_CMS_ONCE"));
                     this.Add(language.GetText("IDS_CMS_CONTINUOUS"));
                     break;
-                case 17:
+                case ControlStyle.MonitorIndex:
                     this.Add(language.GetText("IDS_CMS_MONITOR1"));
                     this.Add(language.GetText("IDS_CMS_MONITOR2"));
                     this.Add(language.GetText("IDS_CMS_MONITOR3"));
                     this.Add(language.GetText("IDS_CMS_MONITOR4"));
                     break;
-                case 18:
+                case ControlStyle.MaxTileScreen:
                     this.Add(language.GetText("IDS_CMS_OFF"));
                     // After the off entry at index 0, the counts are the squares 1, 4, 9 … 64.
                     // Index n (n ≥ 1) is n × n, so index 3 is 9.
@@ -283,9 +283,9 @@ namespace DllSetupViewMan
                     // Adds the boxed integers 1–255, not strings, so index i holds the value i + 1
                     // and readers get an int back.
                     for (nIndex = 0; nIndex < 255; nIndex++)
-                        this.Add((object)(nIndex + 1));
+                        this.Add(nIndex + 1);
                     break;
-                case 21:
+                case ControlStyle.InstantDiscardDuration:
                     this.Add(language.GetText("IDS_CMS_10SEC"));
                     this.Add(language.GetText("IDS_CMS_20SEC"));
                     this.Add(language.GetText("IDS_CMS_30SEC"));
@@ -325,7 +325,7 @@ namespace DllSetupViewMan
                         }
                         break;
                     }
-                case 24:
+                case ControlStyle.BufferingTime:
                     // Eleven entries. Index i is i seconds, from 0 to 10.
                     this.Add(language.GetText("IDS_CMS_0SEC"));
                     this.Add(language.GetText("IDS_CMS_1SEC"));
@@ -353,7 +353,7 @@ namespace DllSetupViewMan
                     this.Add(language.GetText("IDS_CMS_4MIN"));
                     this.Add(language.GetText("IDS_CMS_5MIN"));
                     break;
-                case 26:
+                case ControlStyle.MiniMapLocation:
                     this.Add(language.GetText("IDS_CMS_TOP_RIGHT"));
                     this.Add(language.GetText("IDS_CMS_BOTTOM_RIGHT"));
                     this.Add(language.GetText("IDS_CMS_TOP_LEFT"));
@@ -372,7 +372,7 @@ namespace DllSetupViewMan
                     this.Add(language.GetText("IDS_CMS_9SEC"));
                     this.Add(language.GetText("IDS_CMS_10SEC"));
                     break;
-                case 28:
+                case ControlStyle.Folder:
                     this.Add(language.GetText("IDS_CMS_OFF"));
                     this.Add("SPC-2000");
                     this.Add("SPC-7000");
@@ -385,7 +385,7 @@ namespace DllSetupViewMan
                     }
                     break;
 
-                case 29:
+                case ControlStyle.NewEventDiscardTime:
                     // Indices 0–9 are 1 to 10 seconds, and index 10 is continuous.
                     this.Add(language.GetText("IDS_CMS_1SEC"));
                     this.Add(language.GetText("IDS_CMS_2SEC"));

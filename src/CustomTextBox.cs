@@ -300,7 +300,7 @@ namespace DllSetupViewMan
             // Style 0 uses the first three images (popup input box); any other style uses images 3
             // to 5.
             int StyleType = 0;
-            if (_Sytle != 0)
+            if (_Sytle != ControlStyle.Black)
             {
                 StyleType = 3;
             }
@@ -570,7 +570,7 @@ namespace DllSetupViewMan
         {
             // Style should be set before the control is first painted; setting it does not rebuild
             // the frame image.
-            this.Style = 0;
+            this.Style = ControlStyle.Black;
         }
 
         public int Style
@@ -584,7 +584,7 @@ namespace DllSetupViewMan
                 _Sytle = value;
                 switch (_Sytle)
                 {
-                    case 0:
+                    case ControlStyle.Black:
                         break;
                     case 1:
                         this.MultiLine = true;

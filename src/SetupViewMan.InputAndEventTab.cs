@@ -27,7 +27,7 @@ namespace DllSetupViewMan
             {
                 m_nManType = MAN_TYPE.MAN_TYPE_SETUP;
                 m_nDestManType = nDestManType;
-                m_BaseMan = (IBaseMan)IMan;
+                m_BaseMan = IMan;
             }
 
             public override int OnResponse(RequestObj ResObj)
@@ -288,9 +288,9 @@ namespace DllSetupViewMan
         {
             try
             {
-                FileInfo foo = new FileInfo(txt_SoundPath.Text);
+                FileInfo soundFileInfo = new FileInfo(txt_SoundPath.Text);
                 // Plays only when the path is non-empty and the file exists.
-                if (txt_SoundPath.Text != "" && foo.Exists)
+                if (txt_SoundPath.Text != "" && soundFileInfo.Exists)
                 {
                     // SND_ASYNC returns at once while the sound plays.
                     Win32API.PlaySound(txt_SoundPath.Text, IntPtr.Zero, Win32API.PlaySoundFlags.SND_ASYNC);
@@ -321,7 +321,7 @@ namespace DllSetupViewMan
 
                 byte[] sData = new byte[44];
 
-                FileStream fs = new FileStream((string)soundFile, FileMode.Open, FileAccess.Read);
+                FileStream fs = new FileStream(soundFile, FileMode.Open, FileAccess.Read);
                 BinaryReader br = new BinaryReader(fs);
                 // ReadBytes returns fewer bytes for a short file; under 16 bytes the index checks
                 // throw, the exception is traced, and false is returned because cnt stays below 3.
