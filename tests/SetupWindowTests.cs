@@ -13,9 +13,9 @@ using Xunit;
 namespace DllSetupViewMan.Tests
 {
     /// <summary>
-    /// One test a job, each through the Setup window as the start joins it.
+    /// One test for each task the Setup window offers, through the window as the start joins it.
     /// </summary>
-    public class JobTests
+    public class SetupWindowTests
     {
         [Fact]
         public void Start_fills_the_texts_then_opens_the_environment_tab_behind_the_licence()
